@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.BaseWorker
+{
+    public class EventKeys
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PELDEBEX.Client.Framework.Email.Preview
+{
+	public class EventKeys
+	{
+		public EventKeys()
+		{
+		}
+	}
+}

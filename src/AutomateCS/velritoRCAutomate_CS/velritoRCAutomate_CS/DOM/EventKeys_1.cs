@@ -1,0 +1,9 @@
+namespace PELDEBEX.Client.Framework.Background
+{
+	public class EventKeys
+	{
+		public EventKeys()
+		{
+		}
+	}
+}

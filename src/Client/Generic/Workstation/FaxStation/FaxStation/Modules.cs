@@ -1,0 +1,10 @@
+using PELDEBEX.Client.Framework.Business;
+using PELDEBEX.ServerCluster.Common;
+
+namespace PELDEBEX.Client.Framework.Workstation.FaxStation
+{
+    public class Modules
+    {
+        public const string ctrlMain = "Workstation.FaxStation.Modules.ctrlMain";
+    }
+}

@@ -1,0 +1,9 @@
+using PELDEBEX.ServerCluster.Common;
+
+namespace PELDEBEX.Client.Framework.Fax.ListPanel
+{
+    public class Modules
+    {
+        public const string ctrlFaxList = "Fax.ListPanel.Modules.ctrlFaxList";
+    }
+}

@@ -1,0 +1,12 @@
+using PELDEBEX.Client.Framework.Generic;
+
+namespace PELDEBEX.Client.Framework.Fax.Viewer
+{
+    public class EventKeys
+    {
+        #region Attributes
+
+        public const string TiffViewerModified = "Fax.Viewer.EventKeys.TiffViewerModified";
+        #endregion Attributes
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using PELDEBEX.Client.Framework.Business;
+using PELDEBEX.ServerCluster.Common;
+
+namespace PELDEBEX.Client.Framework.Phone.Action
+{
+    public class Modules
+    {
+        public const string PhoneAction = "Phone.Action.Modules.PhoneAction";
+    }
+}

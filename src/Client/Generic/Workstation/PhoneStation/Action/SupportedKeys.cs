@@ -1,0 +1,9 @@
+using System;
+
+namespace PELDEBEX.Client.Framework.Phone.Action
+{
+    public class SupportedKeys
+    {
+        public const string Associate = "Phone.Action.SupportedKeys.Associate";
+    }
+}

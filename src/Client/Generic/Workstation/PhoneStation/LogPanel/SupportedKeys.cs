@@ -1,0 +1,7 @@
+namespace PELDEBEX.Client.Framework.Phone.LogPanel
+{
+    public class SupportedKeys
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace PELDEBEX.Client.Framework.Recording.Oreka
+{
+    public class Modules
+    {
+        public const string Daemon = "Oreka: Daemon";
+    }
+}

@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.Skype
+{
+    public class EventKeys
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace PELDEBEX.Client.Framework.Tasks
+{
+    public class TaskFilterEventArgs : EventArgs
+    {
+        public bool IsCompany;
+
+        public TaskFilterEventArgs(bool isCompany)
+        {
+            IsCompany = isCompany;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PELDEBEX.Client .Framework .Background .Types
+{
+	
+	public enum RequestType
+	{
+		Download,
+		Update,
+		Delete
+	}
+}

@@ -1,0 +1,9 @@
+namespace PELDEBEX .Client .Framework .Calendar .Main .Types
+{
+	
+	public enum CalendarType
+	{
+		Appointment,
+		MeetingRequest
+	}
+}

@@ -1,0 +1,11 @@
+namespace PELDEBEX .Client .Framework .Default .Types
+{
+
+	public enum ConnectionStatus
+	{
+		NotConnected,
+		ChannelReconnecting,
+		InfoFloReconnecting,
+		Connected
+	}
+}

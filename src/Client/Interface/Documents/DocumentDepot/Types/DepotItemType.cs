@@ -1,0 +1,8 @@
+namespace PELDEBEX .Client .Framework .Documents .DocumentDepot .Types
+{
+	public enum DepotItemType
+	{
+		Folder,
+		File,
+	}
+}

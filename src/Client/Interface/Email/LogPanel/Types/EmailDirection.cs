@@ -1,0 +1,8 @@
+namespace PELDEBEX .Client .Framework .Email .LogPanel .Types
+{
+	public enum EmailDirection
+	{
+		Incoming,
+		Outgoing
+	}
+}

@@ -1,0 +1,12 @@
+namespace PELDEBEX .Client .Framework .SMS
+{
+	public enum NewSMSEventSource
+	{
+		FromEmpty,
+
+		FromEntityItem,
+
+		FromBulkSMS
+	}
+
+}

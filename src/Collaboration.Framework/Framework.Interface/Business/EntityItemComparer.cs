@@ -1,0 +1,21 @@
+using System;
+using System.Collections;
+using PELDEBEX.ServerCluster.Object;
+
+namespace PELDEBEX.Client.Framework.Business {
+
+    #region EntityItemComparer
+    #endregion
+
+    public class EntityItemComparer : IComparer {
+        #region IComparer Members
+
+        public int Compare(object x, object y) {
+            string l = x.ToString();
+            string r = y.ToString();
+            return l.CompareTo(r);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,7 @@
+namespace PELDEBEX.Client.Framework.DragDrop
+{
+    public interface IBaseParam
+    {
+        int Count { get; }
+    }
+}

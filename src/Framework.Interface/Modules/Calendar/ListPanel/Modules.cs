@@ -1,0 +1,7 @@
+namespace PELDEBEX.Client.Framework.Calendar.ListPanel
+{
+	public class Modules
+	{
+		public const string CtrlCalendarList = @"Calendar.ListPanel.Modules.CtrlCalendarList";
+	}
+}

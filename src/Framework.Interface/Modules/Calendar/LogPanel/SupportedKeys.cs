@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.Calendar.LogPanel
+{
+	public class SupportedKeys
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace PELDEBEX.Client.Framework.BusinessCard.Main
+{
+    public class SupportedKeys
+    {
+        public const string ShowCard = "BusinessCard.Main.SupportedKeys.ShowCard";
+    }
+}

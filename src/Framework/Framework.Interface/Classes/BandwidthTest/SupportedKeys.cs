@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.BandwidthTest
+{
+    public class SupportedKeys
+    {
+    }
+}

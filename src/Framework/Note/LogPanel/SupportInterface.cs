@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.Note.LogPanel
+{
+    public class SupportedKeys
+    {
+    }
+}

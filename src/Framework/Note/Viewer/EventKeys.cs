@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.Note.Viewer
+{
+    public class EventKeys
+    {
+    }
+}

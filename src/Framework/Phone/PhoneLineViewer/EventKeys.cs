@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.Phone.Viewer
+{
+    public class EventKeys
+    {
+    }
+}

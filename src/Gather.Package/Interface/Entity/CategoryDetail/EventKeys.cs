@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.Entity.CategoryDetail
+{
+    public class EventKeys
+    {
+    }
+}

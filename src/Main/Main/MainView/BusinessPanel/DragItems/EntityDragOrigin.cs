@@ -1,0 +1,8 @@
+namespace PELDEBEX.Client.Framework.Main.BusinessPanel.DragItems
+{
+    public enum EntityDragOrigin
+    {
+        RelatedToProject,
+        Other
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using PELDEBEX.Client.Framework.Business;
+using PELDEBEX.ServerCluster.Object;
+
+namespace PELDEBEX.Client.Framework.Main.BusinessPanel.DragItems
+{
+	[Serializable]
+    public class EntityFromProjectDragItem : EntityDragItem
+	{
+        public EntityFromProjectDragItem(EntityType entityType, IEntityItem[] entities)
+			: base(entityType, entities, DragDrop.DragDropAction.Copy)
+		{
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using PELDEBEX.ServerCluster.Object;
+
+namespace PELDEBEX.Client.Framework.Comment
+{
+	public class Modules
+	{
+		public const string CommentManager = "Comment.Modules.CommentManager";
+		public Modules() {}
+	}
+
+	public class SupportedKeys
+	{
+		public const string ShowCommentList = "Comment.SupportedKeys.ShowCommentList";
+	    public SupportedKeys() { }
+	}
+	namespace EventArgs
+	{
+		public class CommentEventArgs : System.EventArgs
+		{
+			public Entity Entity;
+
+			public CommentEventArgs(Entity entity)
+			{
+				Entity = entity;
+			}
+		}
+	}
+}

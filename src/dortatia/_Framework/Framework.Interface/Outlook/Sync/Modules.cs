@@ -1,0 +1,13 @@
+namespace PELDEBEX.Client.Framework.Outlook.Sync {
+	/// <summary>
+	/// Exposed Module that is used in the Event Handling.
+	/// The Modules class is used to use Module KeyWords that map internal to a module
+	/// Each Internal Modules represent a Public module (funcion).
+	/// </summary>
+	public class Modules {
+		/// <summary>
+		/// The OutlookSync module.
+		/// </summary>
+		public const string OutlookSync = "Outlook.Modules.OutlookSync";
+	}
+}
