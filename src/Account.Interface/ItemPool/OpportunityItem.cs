@@ -4,6 +4,7 @@ using PELDEBEX.ServerCluster.Property;
 
 namespace PELDEBEX.Client.Framework.Business
 {
+	using Entity = PELDEBEX.ServerCluster.Object.Entity;
 	[Serializable]
 	public class OpportunityItem : IEntityItem
 	{

@@ -1,6 +1,5 @@
 using System;
 using System .Collections .Generic ;
-using PELDEBEX .ServerCluster .Object ;
 using PELDEBEX .ServerCluster .Property ;
 
 namespace PELDEBEX .Client .Framework .Business

@@ -2,7 +2,6 @@ using System;
 using System .Collections .Generic ;
 using System .Collections ;
 using PELDEBEX .Utils .Common ;
-using PELDEBEX .ServerCluster .Object ;
 using PELDEBEX .ServerCluster .Module ;
 using PELDEBEX .ServerCluster .Client ;
 

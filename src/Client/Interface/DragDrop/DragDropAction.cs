@@ -1,5 +1,4 @@
 using System;
-using PELDEBEX .ServerCluster .Object ;
 using PELDEBEX .Client .Framework .Business ;
 
 namespace PELDEBEX .Client .Framework .DragDrop

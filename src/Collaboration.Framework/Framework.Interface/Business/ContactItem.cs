@@ -2,13 +2,13 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 
-using PELDEBEX.ServerCluster;
 using PELDEBEX.ServerCluster.Object;
 using PELDEBEX.ServerCluster.Entity;
 using PELDEBEX.ServerCluster.Client;
 using System.Linq;
 
 namespace PELDEBEX.Client.Framework.Business {
+    using Contact = PELDEBEX.ServerCluster.Entity.Contact;
     #region ContactItem
     #endregion
 

@@ -1,8 +1,6 @@
 using System;
 
-using Crownwood.DotNetMagic.Controls;
 using PELDEBEX.Client.Icon;
-using PELDEBEX.ServerCluster.Document;
 
 namespace PELDEBEX.Client.Framework.Business {
     #region DocumentCategoryItem

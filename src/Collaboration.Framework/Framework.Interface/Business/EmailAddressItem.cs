@@ -1,7 +1,6 @@
 using System;
 
 using System.Runtime.Serialization;
-using PELDEBEX.ServerCluster;
 using PELDEBEX.Utils.Common;
 
 namespace PELDEBEX.Client.Framework.Business {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Business {
 

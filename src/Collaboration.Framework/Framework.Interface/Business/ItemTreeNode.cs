@@ -1,7 +1,6 @@
 using System;
 
 using Crownwood.DotNetMagic.Controls;
-using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Business {
     [Serializable]

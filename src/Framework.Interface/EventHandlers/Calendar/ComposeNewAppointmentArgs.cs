@@ -4,6 +4,7 @@ using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Calendar.Editor.EventArgs
 {
+	using Entity = PELDEBEX.ServerCluster.Object.Entity;
 	[System.Serializable]
 	public class ComposeNewAppointmentArgs : System.EventArgs
 	{

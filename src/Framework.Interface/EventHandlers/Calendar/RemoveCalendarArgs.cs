@@ -1,5 +1,4 @@
 using System;
-using PELDEBEX.ServerCluster.Calendar;
 using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Calendar.Editor.EventArgs

@@ -1,5 +1,4 @@
 using System;
-using PELDEBEX.ServerCluster.Calendar;
 
 namespace PELDEBEX.Client.Framework.Calendar.Editor.EventArgs
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using PELDEBEX.Client.Framework.Business;
 using PELDEBEX.Client.Framework.Common;
 using PELDEBEX.ServerCluster.Object;
-using PELDEBEX.ServerCluster.Module;
 
 #endregion
 

@@ -11,6 +11,7 @@ using PELDEBEX.ServerCluster.Module;
 
 namespace PELDEBEX.Client.Framework.Ticket.EventArgs
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     public class CreateTicketEventArgs : CreateEntityEventArgs
     {
         #region Properties

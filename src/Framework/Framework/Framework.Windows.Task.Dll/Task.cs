@@ -4,6 +4,7 @@ using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Task
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     /// <summary>
     /// 用于新增Task的时候传递的参数
     /// </summary>

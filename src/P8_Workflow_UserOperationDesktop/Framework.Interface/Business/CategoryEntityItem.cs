@@ -1,10 +1,10 @@
 using System;
 using PELDEBEX.ServerCluster.Object;
 using PELDEBEX.ServerCluster.Property;
-using UserType = PELDEBEX.ServerCluster.Account.UserType;
 
 namespace PELDEBEX.Client.Framework.Business
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     /// <summary>
     /// 目录对象，主要用于已经存在的类
     /// </summary>

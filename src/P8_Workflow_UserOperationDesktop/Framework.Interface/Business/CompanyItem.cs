@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using PELDEBEX.ServerCluster.Object;
 using PELDEBEX.ServerCluster.Property;
-using UserType = PELDEBEX.ServerCluster.Account.UserType;
 
 namespace PELDEBEX.Client.Framework.Business
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     /// <summary>
     /// 客户公司实体，在Customer下
     /// </summary>

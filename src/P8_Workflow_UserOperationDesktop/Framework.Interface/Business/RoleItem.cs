@@ -1,6 +1,5 @@
 using System;
 using PELDEBEX.ServerCluster.Property;
-using UserType = PELDEBEX.ServerCluster.Account.UserType;
 
 namespace PELDEBEX.Client.Framework.Business
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using PELDEBEX.Client.Framework.Email.Action.EventArgs;
-using PELDEBEX.Utils.Mail;
 
 namespace PELDEBEX.Client.Framework.Email.Preview.EventArgs
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using PELDEBEX.Client.Framework.BaseTreeList;
 using PELDEBEX.Client.Framework.BaseWorker;
 using PELDEBEX.Client.Framework.Business;
-using PELDEBEX.ServerCluster.Calendar;
 using PELDEBEX.ServerCluster.Email;
 using PELDEBEX.ServerCluster.Object;
 using PELDEBEX.Utils.Common;

@@ -5,6 +5,7 @@ using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Opportunity.EventArgs
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     public class CreateOpportunityEventArgs : CreateEntityEventArgs
     {
         #region Properties

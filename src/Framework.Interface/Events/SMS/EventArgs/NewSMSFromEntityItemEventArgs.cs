@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 using PELDEBEX.Client.Framework.Business;
-using PELDEBEX.ServerCluster.Module;
-using PELDEBEX.ServerCluster.Object;
 using PELDEBEX.ServerCluster.Property;
 
 #endregion

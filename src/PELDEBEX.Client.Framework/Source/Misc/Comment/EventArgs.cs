@@ -2,6 +2,7 @@ using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Comment
 {
+	using Entity = PELDEBEX.ServerCluster.Object.Entity;
 	public class Modules
 	{
 		public const string CommentManager = "Comment.Modules.CommentManager";

@@ -3,6 +3,7 @@ using PELDEBEX.Client.Framework.Common;
 using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Waybill {
+	using Entity = PELDEBEX.ServerCluster.Object.Entity;
 	/// <summary>
 	/// Represents the probability to add modules to the main form container.
 	/// </summary>

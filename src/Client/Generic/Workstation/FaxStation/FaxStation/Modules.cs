@@ -1,5 +1,4 @@
 using PELDEBEX.Client.Framework.Business;
-using PELDEBEX.ServerCluster.Common;
 
 namespace PELDEBEX.Client.Framework.Workstation.FaxStation
 {

@@ -1,4 +1,3 @@
-using PELDEBEX.Client.Framework.Generic;
 
 namespace PELDEBEX.Client.Framework.Fax.Viewer
 {

@@ -1,6 +1,5 @@
 using System;
 using PELDEBEX.Client.Framework.Business;
-using PELDEBEX.ServerCluster.Common;
 
 namespace PELDEBEX.Client.Framework.Phone.Action
 {

@@ -1,4 +1,3 @@
-using PELDEBEX.ServerCluster.Common;
 
 namespace PELDEBEX.Client.Framework.Phone.ListPanel
 {

@@ -1,10 +1,7 @@
 using System;
-using PELDEBEX.ServerCluster.Common;
 using PELDEBEX.Client.Framework.Profile;
 using PELDEBEX.Client.Framework.Profile.Types;
 using PELDEBEX.ServerCluster.Email.Account;
-using PELDEBEX.Client.Framework.Generic;
-using PELDEBEX.ServerCluster.Email.Capture;
 
 namespace PELDEBEX.Client.Framework.Profile.EventArgs
 {

@@ -1,5 +1,4 @@
 using System;
-using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Entity.EntityDetail.EventArgs
 {

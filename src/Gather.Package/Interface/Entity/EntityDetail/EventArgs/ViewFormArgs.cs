@@ -1,6 +1,5 @@
 using System;
 using PELDEBEX.Client.Framework.Business;
-using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Entity.EntityDetail.EventArgs
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using PELDEBEX.Client.Framework.Business;
-using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Entity.EntityPanel.EventArgs
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Entity.EntityPanel.EventArgs
 {

@@ -9,6 +9,7 @@ using PELDEBEX.Utils.Common;
 
 namespace PELDEBEX.Client.Framework.Documents.DocumentDepot.EventArgs
 {
+	using Entity = PELDEBEX.ServerCluster.Object.Entity;
 	[Serializable]
 	public class DepotItem : System.EventArgs, IBaseWorkerArgs, IBaseTreeListArgs, IOwnerItem
 	{

@@ -6,6 +6,7 @@ using PELDEBEX.ServerCluster.Object;
 
 namespace PELDEBEX.Client.Framework.Base
 {
+	using Entity = PELDEBEX.ServerCluster.Object.Entity;
 	public class MoveEventArgs : System.EventArgs
 	{
 		public IDragItem Data;

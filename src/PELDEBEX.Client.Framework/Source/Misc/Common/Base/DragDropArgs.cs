@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraTreeList.Nodes;
-using Crownwood.DotNetMagic.Controls;
 using PELDEBEX.Client.Framework.Business;
 using PELDEBEX.ServerCluster.Object;
 using Node = Crownwood.DotNetMagic.Controls.Node;
 
 namespace PELDEBEX.Client.Framework.DragDrop
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     [Serializable]
     public class DragItem<TListView> : IDragItem where TListView : IId
     {

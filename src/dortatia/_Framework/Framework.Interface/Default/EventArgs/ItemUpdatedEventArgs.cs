@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using PELDEBEX.Client.Framework.BaseWorker;
-using PELDEBEX.ServerCluster.Entity;
-using PELDEBEX.ServerCluster.Object;
 using PELDEBEX.Client.Framework.Default.Types;
 
 namespace PELDEBEX.Client.Framework.Default.EventArgs {

@@ -4,10 +4,12 @@ using PELDEBEX.ServerCluster.Calendar;
 using PELDEBEX.ServerCluster.Client;
 using PELDEBEX.ServerCluster.Entity;
 using PELDEBEX.ServerCluster.Object;
-using PELDEBEX.ServerCluster.Property;
 using PELDEBEX.ServerCluster.Relation;
 
 namespace PELDEBEX.Client.Framework.Default.EventArgs {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
+    using Calendar = PELDEBEX.ServerCluster.Calendar.Calendar;
+    using Project = PELDEBEX.ServerCluster.Entity.Project;
 
     /// <summary>
     /// Event argument for the ProjectSynchronizer event.

@@ -1,13 +1,8 @@
 using System;
-using PELDEBEX.ServerCluster.Calendar;
-using PELDEBEX.ServerCluster.Client;
-using PELDEBEX.ServerCluster.Entity;
-using PELDEBEX.ServerCluster.Module;
 using PELDEBEX.ServerCluster.Object;
-using PELDEBEX.ServerCluster.Property;
-using PELDEBEX.ServerCluster.Relation;
 
 namespace PELDEBEX.Client.Framework.Default.EventArgs {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
 
     /// <summary>
     /// An id class that can contain an entity.
@@ -15,6 +10,8 @@ namespace PELDEBEX.Client.Framework.Default.EventArgs {
     public class EntityEventArgs<T> : IdEventArgs where T : IObjectBase {
         T m_Entity;
         public T Entity { get { return m_Entity; } set { m_Entity = value; } }
+
+        public EntityEventArgs(Guid id) : base(id) { }
     }
 
     /// <summary>

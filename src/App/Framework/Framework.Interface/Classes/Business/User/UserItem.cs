@@ -6,6 +6,7 @@ using PELDEBEX.ServerCluster.Property;
 
 namespace PELDEBEX.Client.Framework.Business
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     [Serializable]
     public class UserItem : IComparable, IEntityItem, IOwnerEntity, IOwnerBase
     {

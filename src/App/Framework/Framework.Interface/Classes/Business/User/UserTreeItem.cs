@@ -5,6 +5,7 @@ using PELDEBEX.ServerCluster.Property;
 
 namespace PELDEBEX.Client.Framework.Business
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     [Serializable]
     public class UserTreeItem : ItemTreeNode, IEntityItem, IOwnerEntity, IOwnerBase, IComparable
     {

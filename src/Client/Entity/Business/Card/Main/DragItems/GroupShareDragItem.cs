@@ -1,4 +1,3 @@
-using PELDEBEX.ServerCluster.Common;
 using PELDEBEX.Client.Framework;
 using PELDEBEX.ServerCluster.Property;
 

@@ -1,6 +1,4 @@
 using System;
-using PELDEBEX.ServerCluster.Common;
-using PELDEBEX.Client.Framework.Generic;
 
 namespace PELDEBEX.Client.Framework.Fax.Viewer.EventArgs {
     public class LoadingFaxlEventArgs : System.EventArgs {

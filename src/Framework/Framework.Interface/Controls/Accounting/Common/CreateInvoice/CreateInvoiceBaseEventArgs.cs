@@ -5,6 +5,7 @@ using PELDEBEX.Client.Framework.Common;
 
 namespace PELDEBEX.Client.Framework.Accounting
 {
+    using Entity = PELDEBEX.ServerCluster.Object.Entity;
     public class CreateInvoiceBaseEventArgs : CreateEntityEventArgs
     {
         private InvoiceType m_invoiceType;

@@ -1,4 +1,3 @@
-using PELDEBEX.Client.Framework.BaseServiceKey;
 
 namespace PELDEBEX.Client.Framework.Phone.ListPanel {
 

@@ -1,0 +1,6 @@
+namespace PELDEBEX.Library.AutoCompleteTextbox
+{
+	public class AutoCompleteEntryCollection
+	{
+	}
+}

@@ -1,0 +1,14 @@
+namespace PELDEBEX.ServerCluster.Search
+{
+	public class Condition
+	{
+	}
+
+	public enum ResultType
+	{
+	}
+
+	public class SearchOptions
+	{
+	}
+}

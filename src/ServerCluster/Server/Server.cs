@@ -1,0 +1,9 @@
+using System;
+
+namespace PELDEBEX.ServerCluster.Server
+{
+	[Serializable]
+	public class ServerSetting
+	{
+	}
+}
