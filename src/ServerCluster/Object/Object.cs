@@ -171,7 +171,7 @@ namespace PELDEBEX.ServerCluster.Object
 
 	#region Bases
 	[Serializable]
-	public class ObjectBase<T> : IObjectBase
+	public class ObjectBase<T>
 	{
 		public T Id { get; set; }
 	}

@@ -90,7 +90,7 @@ namespace PELDEBEX.Utils.Common
 	{
 	}
 
-	public class SerializableDictionary<TKey, TValue> : Dictionary<TKey, TValue>
+	public class SerializableDictionary<TKey, TValue>
 	{
 	}
 
