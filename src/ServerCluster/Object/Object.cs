@@ -1,4 +1,5 @@
 using System;
+using PELDEBEX.Utils.Common;
 
 namespace PELDEBEX.ServerCluster.Object
 {
@@ -114,12 +115,12 @@ namespace PELDEBEX.ServerCluster.Object
 
 		public override int GetHashCode()
 		{
-			return ((int)this.entityType * 397) ^ this.id.GetHashCode();
+			return EquatableUtils.GetObjectHashCode(this.id, EquatableUtils.GetObjectHashCode(this.entityType));
 		}
 
 		public static bool operator ==(Entity a, Entity b)
 		{
-			return (object)a == null ? (object)b == null : a.Equals(b);
+			return EquatableUtils.EqualTo(a, b);
 		}
 
 		public static bool operator !=(Entity a, Entity b)
@@ -154,12 +155,12 @@ namespace PELDEBEX.ServerCluster.Object
 
 		public override int GetHashCode()
 		{
-			return ((int)this.itemType * 397) ^ this.id.GetHashCode();
+			return EquatableUtils.GetObjectHashCode(this.id, EquatableUtils.GetObjectHashCode(this.itemType));
 		}
 
 		public static bool operator ==(Item a, Item b)
 		{
-			return (object)a == null ? (object)b == null : a.Equals(b);
+			return EquatableUtils.EqualTo(a, b);
 		}
 
 		public static bool operator !=(Item a, Item b)
