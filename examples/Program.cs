@@ -121,7 +121,7 @@ namespace PELDEBEX.Example
 			Console.WriteLine("J14 import {0}/{1}", progress.CurProgressValue, progress.MaxProgressValue);
 
 			// J15 drag and drop
-			var drag = new EntityDragItem(EntityType.Client, new List<IEntityItem> { contact }, company, DragDropAction.Move);
+			var drag = new EntityDragItem(EntityType.Contact, new List<IEntityItem> { contact }, company, DragDropAction.Move);
 			var target = new TreeViewParam(new Crownwood.DotNetMagic.Controls.Node[] { nodes[0], nodes[1] });
 			Console.WriteLine("J15 dragged {0} from {1}; dropped on '{2}' ({3} targets)", drag.ItemIds[0], drag.SrcEntity.EntityType, target.DestItem.Text, target.Count);
 

@@ -51,6 +51,8 @@ namespace PELDEBEX.Tests
 
 			Assert.Equal(calendar.Id.ToString(), row.UID);
 			Assert.Equal(row, new NewCalendarEventArgs(new Calendar { Id = calendar.Id }, true));
+			Assert.False(row.Equals(null));
+			Assert.False(row.Equals(new NewScanEventArgs(new Scan { Id = calendar.Id })));
 			Assert.Equal("Board meeting", row.BinaryFileFriendlyName);
 			Assert.Equal(30, new NewCalendarEventArgs(new Calendar { Subject = LongSubject }, true).BinaryFileFriendlyName.Length);
 			Assert.Equal("No Subject", new NewCalendarEventArgs(new Calendar(), true).BinaryFileFriendlyName);

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using PELDEBEX.Client.Framework.Business;
+using PELDEBEX.Client.Framework.Main.Shell.Types;
 using PELDEBEX.ServerCluster.Client;
 using PELDEBEX.ServerCluster.Entity;
 using PELDEBEX.ServerCluster.Object;
@@ -11,6 +12,7 @@ using Xunit;
 namespace PELDEBEX.Tests
 {
 	using Global = PELDEBEX.Client.Framework.Client.Global.Global;
+	using Utils = PELDEBEX.Client.Framework.Main.Shell.Types.Utils;
 
 	// Global.ContactDisplayFirstLast is one client setting: tests that set it do not run side by side.
 	[Collection("Global settings")]
@@ -45,7 +47,8 @@ namespace PELDEBEX.Tests
 			Assert.Equal("London", item.PostAddress.City);
 			Assert.Equal("ada.l", item.Skype);
 			Assert.Equal("https://example.org", item.Website);
-			Assert.Equal(new Entity(EntityType.Client, id), item.Entity);
+			Assert.Equal(new Entity(EntityType.Contact, id), item.Entity);
+			Assert.Equal(NavBarItemType.Contact, Utils.ConvertEntityType(item.EntityType));
 			Assert.Equal(item, new ContactItem(id));
 			Assert.Equal(item.GetHashCode(), new ContactItem(id).GetHashCode());
 			var clone = item.Clone();
@@ -112,11 +115,13 @@ namespace PELDEBEX.Tests
 		{
 			var id = Guid.NewGuid();
 			var user = new UserItem(id);
-			var project = new ProjectItem(new ProjectShort { Id = id, Name = "Difference Engine", IconIndex = -5 });
+			var project = new ProjectItem(new ProjectShort { Id = id, Name = "Difference Engine", IconIndex = -5, AllowEditStatus = true, AllowEditPercentComplete = true });
 
 			Assert.NotEqual(user.Entity, project.Entity);
 			Assert.False(user.Equals(new ContactItem(id)));
 			Assert.Equal(-1, project.IconIndex);
+			var projectClone = (ProjectItem)project.Clone();
+			Assert.True(projectClone.AllowEditStatus && projectClone.AllowEditPercentComplete);
 			Assert.Equal(project, new ProjectItem(new ProjectShort { Id = id }));
 			Assert.NotEqual(new OpportunityItem { Id = id }.Entity, new Entity(EntityType.Note, id));
 			Assert.Equal(new OpportunityItem { Id = id }, new OpportunityItem { Id = id });
@@ -150,11 +155,17 @@ namespace PELDEBEX.Tests
 		public void CategoryEntityItemKeepsTheCategoryIdentity()
 		{
 			var category = new CategoryItem(new Category { Id = Guid.NewGuid(), Name = "Clients", Path = "All Categories\\Clients" });
-			IEntityItem item = new CategoryEntityItem(category);
+			category.OwnerId = Guid.NewGuid();
+			category.UserType = UserType.Shared;
+			IEntityItem item = new CategoryEntityItem(category) { EmailAddress = "clients@example.org" };
 
 			Assert.Equal(category.Entity, item.Entity);
 			Assert.Equal("Clients", item.Name);
-			Assert.Equal(item.Entity, item.Clone().Entity);
+			var clone = (CategoryEntityItem)item.Clone();
+			Assert.Equal(item.Entity, clone.Entity);
+			Assert.Equal(category.OwnerId, clone.OwnerId);
+			Assert.Equal(UserType.Shared, clone.UserType);
+			Assert.Equal("clients@example.org", clone.EmailAddress);
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace PELDEBEX.Tests
 		{
 			var contacts = new List<IEntityItem> { new ContactItem(Guid.NewGuid()), new ContactItem(Guid.NewGuid()) };
 			var company = new CompanyItem(Guid.NewGuid());
-			var drag = new EntityDragItem(EntityType.Client, contacts, company, EntityRelationType.Business, DragDropAction.Move);
+			var drag = new EntityDragItem(EntityType.Contact, contacts, company, EntityRelationType.Business, DragDropAction.Move);
 
 			Assert.Equal(new[] { contacts[0].Id, contacts[1].Id }, drag.ItemIds);
 			Assert.Equal(company.Entity, drag.SrcEntity);

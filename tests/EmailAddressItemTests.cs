@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using PELDEBEX.Client.Framework.Business;
 using Xunit;
 
@@ -20,6 +21,7 @@ namespace PELDEBEX.Tests
 			Assert.True(item != new EmailAddressItem(" Ada Lovelace ", "ada@example.com"));
 			Assert.False(item == null);
 			Assert.Equal(new EmailAddressItem("A", "a@x.org").GetHashCode(), new EmailAddressItem("A", "a@x.org").GetHashCode());
+			Assert.Contains(new EmailAddressItem(" Ada Lovelace ", "ada@example.org") { IsDefault = true, IsBulkEmailAccount = true }, new HashSet<EmailAddressItem> { item });
 		}
 	}
 }

@@ -24,6 +24,7 @@ namespace PELDEBEX.Tests
 			Assert.Same(library, typeof(CreateEntityEventArgs).Assembly);
 			Assert.NotNull(library.GetType("PELDEBEX.Client.Framework.Calendar.Main.EventArgs.OpenItemEventArgs"));
 			Assert.Null(library.GetType("PELDEBEX.Client.Framework.Business.GroupItem"));
+			Assert.NotEqual(PELDEBEX.Client.Framework.Phone.Viewer.SupportedKeys.LoadPhoneLine, PELDEBEX.Client.Framework.Phone.Viewer.SupportedKeys.LoadPhoneLineFrm);
 		}
 	}
 }

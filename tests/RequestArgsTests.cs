@@ -74,7 +74,7 @@ namespace PELDEBEX.Tests
 			var categories = new List<IEntityItem> { new CategoryItem(Guid.NewGuid()), new ContactItem(Guid.NewGuid()) };
 
 			var bulk = new NewBulkSMSEventArgs(contacts);
-			Assert.Equal(EntityType.Client, bulk.EntityType);
+			Assert.Equal(EntityType.Contact, bulk.EntityType);
 			Assert.Same(contacts, bulk.EntityItems);
 			Assert.Same(categories, new NewBulkSMSFromCategoryEventArgs(categories).EntityItems);
 		}

@@ -99,7 +99,17 @@ namespace PELDEBEX.Client.Framework.Business
                 {
                     GroupId = GroupId,
                     ParentId = ParentId,
-                    GroupName = GroupName
+                    GroupName = GroupName,
+                    CachedType = CachedType,
+                    Skype = Skype,
+                    Facebook = Facebook,
+                    Twitter = Twitter,
+                    LinkedIn = LinkedIn,
+                    GooglePlus = GooglePlus,
+                    Website = Website,
+                    EmailAddress = EmailAddress,
+                    PostAddress = PostAddress,
+                    OwnerId = OwnerId
                 };
 
             return newItem;

@@ -125,7 +125,7 @@ namespace PELDEBEX.Client.Framework.Business {
                 Priority = Priority
             };
 
-        public EntityType EntityType => EntityType.Client;
+        public EntityType EntityType => EntityType.Contact;
         public PELDEBEX.ServerCluster.Object.Entity Entity => new PELDEBEX.ServerCluster.Object.Entity(EntityType, Id);
         public string Name => ToString();
         public Guid SystemId => ContactSystemId;

@@ -61,9 +61,6 @@ namespace PELDEBEX.Client.Framework.Business {
         public override int GetHashCode() {
             int hash = EquatableUtils.GetObjectHashCode(Name);
             hash = EquatableUtils.GetObjectHashCode(Address, hash);
-            hash = EquatableUtils.GetObjectHashCode(IsDefault, hash);
-            hash = EquatableUtils.GetObjectHashCode(IsBulkEmailAccount, hash);
-            hash = EquatableUtils.GetObjectHashCode(Signature, hash);
             return hash;
         }
         #endregion

@@ -101,8 +101,8 @@ namespace PELDEBEX.Client.Framework.Calendar.Action.EventArgs
 
 		public override bool Equals(object obj)
 		{
-			var e = (NewCalendarEventArgs) obj;
-			return UID == e.UID;
+			var e = obj as NewCalendarEventArgs;
+			return e != null && UID == e.UID;
 		}
 
 		public NewCalendarEventArgs()

@@ -195,7 +195,16 @@ namespace PELDEBEX.Client.Framework.Business
                 Path = Path,
                 IfDisabled = IfDisabled,
                 IfSystem = IfSystem,
-                SystemId = SystemId
+                SystemId = SystemId,
+                Skype = Skype,
+                Facebook = Facebook,
+                Twitter = Twitter,
+                LinkedIn = LinkedIn,
+                Website = Website,
+                EmailAddress = EmailAddress,
+                PostAddress = PostAddress,
+                OwnerId = OwnerId,
+                UserType = UserType
             };
         }
 

@@ -55,7 +55,7 @@ namespace PELDEBEX.Client.Framework.Business
             get
             {
                 var rootPath = Constant.AllCategories;
-                return Path.IndexOf(rootPath, StringComparison.Ordinal) != -1 ? Path.Substring(rootPath.Length) : Path;
+                return Path.StartsWith(rootPath, StringComparison.Ordinal) ? Path.Substring(rootPath.Length) : Path;
             }
         }
         public CategoryItem() : base()

@@ -80,6 +80,7 @@ namespace PELDEBEX.Client.Framework.DragDrop
         {
             m_DestEntity = destEntity;
             m_ParentEntity = parentEntity;
+            m_Count = 1;
         }
 
         public IEntityItem DestEntity

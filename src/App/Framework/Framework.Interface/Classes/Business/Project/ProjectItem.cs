@@ -143,6 +143,8 @@ namespace PELDEBEX.Client.Framework.Business
                 OwnerId = OwnerId,
                 ShareProjectParticipants = ShareProjectParticipants,
                 ShareItems = ShareItems,
+                AllowEditStatus = AllowEditStatus,
+                AllowEditPercentComplete = AllowEditPercentComplete,
                 AllowEditAll = AllowEditAll,
                 IconIndex = IconIndex,
                 TypeName = TypeName,

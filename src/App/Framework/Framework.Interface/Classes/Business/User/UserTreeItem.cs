@@ -263,7 +263,7 @@ namespace PELDEBEX.Client.Framework.Business
                 return false;
             }
 
-            return Entity.Equals(treeItem.Entity);
+            return Equals(Entity, treeItem.Entity);
         }
 
         public override int GetHashCode()

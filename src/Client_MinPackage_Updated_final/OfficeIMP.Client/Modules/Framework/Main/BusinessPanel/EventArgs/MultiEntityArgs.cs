@@ -54,7 +54,7 @@ namespace PELDEBEX.Client.Framework.Main.BusinessPanel.EventArgs
         {
             unchecked
             {
-                int result = base.GetHashCode();
+                int result = PanelEntityType.GetHashCode();
                 return result;
             }
         }
