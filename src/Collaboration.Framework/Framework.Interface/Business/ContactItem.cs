@@ -82,16 +82,16 @@ namespace PELDEBEX.Client.Framework.Business {
             Prohibited = contact.Prohibited;
             Priority = contact.Priority;
 
-            foreach (var ctorResult in contactLong.EmailAddresses) {
-                if (ctorResult.IsDefault) {
-                    EmailAddress = ctorResult.Email;
+            foreach (var emailAddress in contactLong.EmailAddresses) {
+                if (emailAddress.IsDefault) {
+                    EmailAddress = emailAddress.Email;
                     break;
                 }
             }
             EmailAddresses = contactLong.EmailAddresses;
-            foreach (var ctorResult in contactLong.PostAddresses) {
-                if (ctorResult.IsDefault) {
-                    PostAddress = ctorResult;
+            foreach (var postAddress in contactLong.PostAddresses) {
+                if (postAddress.IsDefault) {
+                    PostAddress = postAddress;
                     break;
                 }
             }

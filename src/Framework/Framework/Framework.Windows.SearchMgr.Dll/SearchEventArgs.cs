@@ -80,13 +80,13 @@ namespace PELDEBEX.Client.Framework.Search.EventArgs
 
         private SearchOptions _options;
         private SerializableDictionary<ResultType, SerializableDictionary<string, int>> _fieldWidths;
-        private bool _isIReporting;
+        private bool _isReporting;
 
         public SearchOptions Options { get { return _options; } private set { _options = value; } }
 
         public SerializableDictionary<ResultType, SerializableDictionary<string, int>> FieldWidths { get { return _fieldWidths; } private set { _fieldWidths = value; } }
 
-        public bool IsReporting { get { return _isIReporting; } private set { _isIReporting = value; } }
+        public bool IsReporting { get { return _isReporting; } private set { _isReporting = value; } }
 
 
         #endregion
