@@ -14,13 +14,11 @@ namespace PELDEBEX.Client.Framework.DragDrop
 
         public XmlTreeViewParam(TreeNode destItem)
         {
-            _destItems = new TreeNode[0];
             _destItems = new[] { destItem };
         }
 
         public XmlTreeViewParam(TreeNode[] destItems)
         {
-            _destItems = new TreeNode[0];
             _destItems = destItems ?? new TreeNode[0];
         }
 

@@ -215,8 +215,7 @@ namespace PELDEBEX.Client.Framework.Email.Action.EventArgs
 		{
 			get
 			{
-				Guid empty = Guid.Empty;
-				return empty.ToString();
+				return Guid.Empty.ToString();
 			}
 		}
 
@@ -224,7 +223,7 @@ namespace PELDEBEX.Client.Framework.Email.Action.EventArgs
 		{
 			get
 			{
-				return NewEmailEventArgs.GetId(((ObjectBase<Guid>)this.Email).Id, this.ItemDirection);
+				return NewEmailEventArgs.GetId(this.Email.Id, this.ItemDirection);
 			}
 		}
 
@@ -232,7 +231,7 @@ namespace PELDEBEX.Client.Framework.Email.Action.EventArgs
 		{
 			get
 			{
-				return ((ObjectBase<Guid>)this.Email).Id;
+				return this.Email.Id;
 			}
 		}
 
@@ -277,7 +276,7 @@ namespace PELDEBEX.Client.Framework.Email.Action.EventArgs
 		{
 			get
 			{
-				return ((ObjectBase<Guid>)this.Email).Id;
+				return this.Email.Id;
 			}
 		}
 

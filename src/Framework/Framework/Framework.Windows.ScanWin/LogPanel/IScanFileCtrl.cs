@@ -110,7 +110,6 @@ namespace PELDEBEX.Client.Framework.Scan.LogPanel.EventArgs
         /// <param name="scanId">扫描ID</param>
         public RemoveScanArgs(Guid scanId)
         {
-            ScanItemId = Guid.Empty;
             ScanItemId = scanId;
         }
 

@@ -140,13 +140,11 @@ namespace PELDEBEX.Client.Framework.DragDrop
         }
         public TreeListParam(TreeListNode destItem)
         {
-            m_DestItems = new TreeListNode[0];
             m_DestItems = new[] { destItem };
         }
 
         public TreeListParam(TreeListNode[] destItems)
         {
-            m_DestItems = new TreeListNode[0];
             if (destItems == null)
             {
                 m_DestItems = new TreeListNode[0];
@@ -172,13 +170,11 @@ namespace PELDEBEX.Client.Framework.DragDrop
 
         public TreeViewParam(Node destItem)
         {
-            m_DestItems = new Node[0];
             m_DestItems = new [] { destItem };
         }
 
         public TreeViewParam(Node[] destItems)
         {
-            m_DestItems = new Node[0];
             if (destItems == null)
             {
                 m_DestItems = new Node[0];

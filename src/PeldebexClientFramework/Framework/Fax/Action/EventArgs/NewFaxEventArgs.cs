@@ -54,8 +54,7 @@ namespace PELDEBEX.Client.Framework.Fax.Action.EventArgs
         {
             get
             {
-                Guid guid = Guid.Empty;
-                return guid.ToString();
+                return Guid.Empty.ToString();
             }
         }
 

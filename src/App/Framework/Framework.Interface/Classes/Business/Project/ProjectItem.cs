@@ -74,8 +74,6 @@ namespace PELDEBEX.Client.Framework.Business
         public ProjectItem(ProjectShort projectShort)
         {
             IconIndex = -1;
-            ProjectId = Guid.Empty;
-
             ProjectId = projectShort.Id;
             ProjectName = projectShort.Name;
             OwnerId = projectShort.OwnerId;

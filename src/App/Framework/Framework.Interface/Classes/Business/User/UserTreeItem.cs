@@ -40,8 +40,6 @@ namespace PELDEBEX.Client.Framework.Business
 
         public UserTreeItem(UserShort user)
         {
-            Type = ItemType.Unknown;
-
             Type = ItemType.User;
 
             UserItem = new UserItem(user);
@@ -52,8 +50,6 @@ namespace PELDEBEX.Client.Framework.Business
 
         public UserTreeItem(UserItem userItem)
         {
-            Type = ItemType.Unknown;
-
             Type = ItemType.User;
 
             UserItem = userItem;
@@ -62,8 +58,6 @@ namespace PELDEBEX.Client.Framework.Business
 
         public UserTreeItem(Role role)
         {
-            Type = ItemType.Unknown;
-
             Type = ItemType.Role;
             RoleItem = new RoleItem(role);
 
@@ -72,8 +66,6 @@ namespace PELDEBEX.Client.Framework.Business
 
         public UserTreeItem(RoleItem roleItem)
         {
-            Type = ItemType.Unknown;
-
             Type = ItemType.Role;
             RoleItem = roleItem;
 

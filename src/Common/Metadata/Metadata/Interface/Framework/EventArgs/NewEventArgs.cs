@@ -52,8 +52,7 @@ namespace PELDEBEX.Client.Framework.Generic {
         }
         public String ParentID {
             get {
-                Guid parentId = Guid.Empty;
-                return (parentId.ToString());
+                return Guid.Empty.ToString();
             }
         }
         public String UID {

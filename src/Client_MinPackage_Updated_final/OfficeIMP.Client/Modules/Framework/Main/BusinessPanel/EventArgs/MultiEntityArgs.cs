@@ -52,11 +52,7 @@ namespace PELDEBEX.Client.Framework.Main.BusinessPanel.EventArgs
 
         public override int GetHashCode()
         {
-            unchecked
-            {
-                int result = PanelEntityType.GetHashCode();
-                return result;
-            }
+            return PanelEntityType.GetHashCode();
         }
 
         public override bool Equals(object obj)

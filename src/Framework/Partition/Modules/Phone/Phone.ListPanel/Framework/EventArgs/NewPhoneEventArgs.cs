@@ -57,8 +57,7 @@ namespace PELDEBEX.Client.Framework.Phone.Action.EventArgs {
 		}
 		public string ParentID {
 			get {
-				Guid parentId = Guid.Empty;
-				return (parentId.ToString());
+				return Guid.Empty.ToString();
 			}
 		}
 		public string UID {

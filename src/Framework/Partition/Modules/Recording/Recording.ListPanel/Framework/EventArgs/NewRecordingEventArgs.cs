@@ -49,8 +49,7 @@ namespace PELDEBEX.Client.Framework.Recording.Action.EventArgs {
 		}
 		public string ParentID {
 			get {
-				Guid parentId = Guid.Empty;
-				return (parentId.ToString());
+				return Guid.Empty.ToString();
 			}
 		}
 		public string UID {

@@ -46,8 +46,7 @@ namespace PELDEBEX.Client.Framework.Note.Action.EventArgs {
 		}
 		public string ParentID {
 			get {
-				Guid parentId = Guid.Empty;
-				return (parentId.ToString());
+				return Guid.Empty.ToString();
 			}
 		}
 		public string UID {
