@@ -1,4 +1,4 @@
-namespace PELDEBEX.Client .Framework
+namespace PELDEBEX.Client.Framework
 {
 
 	public interface IDragParam

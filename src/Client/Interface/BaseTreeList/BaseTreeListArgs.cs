@@ -1,6 +1,6 @@
-using PELDEBEX .ServerCluster .Object ;
+using PELDEBEX.ServerCluster.Object;
 
-namespace PELDEBEX .Client .Framework .BaseTreeList
+namespace PELDEBEX.Client.Framework.BaseTreeList
 {
 
 	public interface IBaseTreeListArgs : IId, IId<System.Guid>

@@ -1,7 +1,7 @@
-using PELDEBEX .ServerCluster .Object ;
-using PELDEBEX .Client .Framework .BaseTreeList ;
+using PELDEBEX.ServerCluster.Object;
+using PELDEBEX.Client.Framework.BaseTreeList;
 
-namespace PELDEBEX .Client .Framework .BaseWorker
+namespace PELDEBEX.Client.Framework.BaseWorker
 {
 
 	

@@ -1,21 +1,21 @@
 using System;
-using System .Collections .Generic ;
-using PELDEBEX .ServerCluster .Client ;
+using System.Collections.Generic;
+using PELDEBEX.ServerCluster.Client;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 
 	public interface ICommonDB
 	{
 		PELDEBEX.ServerCluster.Object.Entity GetEntityFromEmailAddress(Guid id, string emailAddress);
-		IList<PELDEBEX .ServerCluster .Object .Entity> GetEntitiesFromEmailAddress(Guid id, string emailAddress);
+		IList<PELDEBEX.ServerCluster.Object.Entity> GetEntitiesFromEmailAddress(Guid id, string emailAddress);
 		IList<string> ReadAllEmailAddresses(Guid id);
 		IEntityItem GetItemFromServer(PELDEBEX.ServerCluster.Object.Entity entity);
 		IEntityItem GetEntityItem(PELDEBEX.ServerCluster.Object.Entity entity);
 		string GetEntityName(PELDEBEX.ServerCluster.Object.Entity entity);
 		IList<IEntityItem> GetEntityItemsFromName(PELDEBEX.ServerCluster.Object.EntityType entityType, string name, bool ifOwn);
 
-		bool IfCurrentUser(PELDEBEX .ServerCluster .Object .Entity entity);
+		bool IfCurrentUser(PELDEBEX.ServerCluster.Object.Entity entity);
 
 		IList<IEntityItem> GetBulkEntityItems(IEntityItem entityItem);
 
@@ -56,11 +56,11 @@ namespace PELDEBEX .Client .Framework .Business
 
 	public interface IContactCache
 	{
-		PELDEBEX .Library .AutoCompleteTextbox .AutoCompleteEntryCollection FirstNameCollection { get; }
+		PELDEBEX.Library.AutoCompleteTextbox.AutoCompleteEntryCollection FirstNameCollection { get; }
 
-		PELDEBEX .Library .AutoCompleteTextbox .AutoCompleteEntryCollection LastNameCollection { get; }
+		PELDEBEX.Library.AutoCompleteTextbox.AutoCompleteEntryCollection LastNameCollection { get; }
 
-		PELDEBEX .Library .AutoCompleteTextbox .AutoCompleteEntryCollection GetLastNameCollection(string firstName);
+		PELDEBEX.Library.AutoCompleteTextbox.AutoCompleteEntryCollection GetLastNameCollection(string firstName);
 
 	}
 

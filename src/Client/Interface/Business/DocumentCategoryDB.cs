@@ -1,6 +1,6 @@
 using System;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 	public interface IDocumentCategoryDB
 	{

@@ -1,6 +1,6 @@
-using PELDEBEX .Library .AutoCompleteTextbox ;
+using PELDEBEX.Library.AutoCompleteTextbox;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 	public interface IEmailAddressCache
 	{

@@ -1,8 +1,8 @@
 using System;
-using System .Collections .Generic ;
-using PELDEBEX .ServerCluster .Property ;
+using System.Collections.Generic;
+using PELDEBEX.ServerCluster.Property;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 	public interface IEmailAddressDB
 	{
@@ -20,6 +20,6 @@ namespace PELDEBEX .Client .Framework .Business
 
 		IList<string> ReadAllEmailAddresses(Guid id);
 
-		Guid Insert(PELDEBEX .ServerCluster .Object .Entity entity, EmailAddress emailAddress);
+		Guid Insert(PELDEBEX.ServerCluster.Object.Entity entity, EmailAddress emailAddress);
 	}
 }

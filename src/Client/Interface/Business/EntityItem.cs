@@ -1,9 +1,9 @@
 using System;
-using PELDEBEX .ServerCluster .Object ;
-using PELDEBEX .ServerCluster .Property ;
-using PELDEBEX .Client .Framework .Entity ;
+using PELDEBEX.ServerCluster.Object;
+using PELDEBEX.ServerCluster.Property;
+using PELDEBEX.Client.Framework.Entity;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 
 	public enum UserType

@@ -1,7 +1,7 @@
 using System;
-using PELDEBEX .ServerCluster .Object ;
+using PELDEBEX.ServerCluster.Object;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 	public interface IEntityRelationDB
 	{

@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 	
 	public interface IFileCacheService<TKey>

@@ -1,7 +1,7 @@
 using System;
-using System .Collections;
+using System.Collections;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 	public interface IItemTree
 	{

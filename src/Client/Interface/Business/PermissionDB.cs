@@ -1,8 +1,8 @@
-using PELDEBEX .ServerCluster .Object ;
-using PELDEBEX .ServerCluster .Entity ;
-using System .Collections .Generic ;
+using PELDEBEX.ServerCluster.Object;
+using PELDEBEX.ServerCluster.Entity;
+using System.Collections.Generic;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 	public interface IPermissionDB
 	{

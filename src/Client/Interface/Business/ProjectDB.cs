@@ -1,8 +1,8 @@
 using System;
-using System .Collections .Generic ;
-using PELDEBEX .ServerCluster .Client ;
+using System.Collections.Generic;
+using PELDEBEX.ServerCluster.Client;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 
 	public interface IProjectDB

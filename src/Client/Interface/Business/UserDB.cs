@@ -1,11 +1,11 @@
 using System;
-using System .Collections .Generic ;
-using System .Collections ;
-using PELDEBEX .Utils .Common ;
-using PELDEBEX .ServerCluster .Module ;
-using PELDEBEX .ServerCluster .Client ;
+using System.Collections.Generic;
+using System.Collections;
+using PELDEBEX.Utils.Common;
+using PELDEBEX.ServerCluster.Module;
+using PELDEBEX.ServerCluster.Client;
 
-namespace PELDEBEX .Client .Framework .Business
+namespace PELDEBEX.Client.Framework.Business
 {
 
 	public interface IUserDB

@@ -1,6 +1,6 @@
-using PELDEBEX .ServerCluster .Client ;
+using PELDEBEX.ServerCluster.Client;
 
-namespace PELDEBEX .Client .Framework .Contact
+namespace PELDEBEX.Client.Framework.Contact
 {
  	public interface IContactEditService
  	{

@@ -1,7 +1,7 @@
 using System;
-using PELDEBEX .Client .Framework .Business ;
+using PELDEBEX.Client.Framework.Business;
 
-namespace PELDEBEX .Client .Framework .DragDrop
+namespace PELDEBEX.Client.Framework.DragDrop
 {
 
 	[Flags]

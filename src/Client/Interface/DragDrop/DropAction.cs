@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .DragDrop
+namespace PELDEBEX.Client.Framework.DragDrop
 {
 	public delegate void DropActionDelegate(object obj, IDragParam param);
 }

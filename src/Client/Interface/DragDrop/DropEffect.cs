@@ -1,6 +1,6 @@
-using System .Windows .Forms ;
+using System.Windows.Forms;
 
-namespace PELDEBEX .Client .Framework .DragDrop
+namespace PELDEBEX.Client.Framework.DragDrop
 {
 	
 	public delegate DragDropEffects DropEffectDelegate(object obj, IDragParam param);

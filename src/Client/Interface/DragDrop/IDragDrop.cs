@@ -1,8 +1,8 @@
-using System .Collections .Generic ;
-using PELDEBEX .ServerCluster .Object ;
-using PELDEBEX .Client .Framework .DragDrop ;
+using System.Collections.Generic;
+using PELDEBEX.ServerCluster.Object;
+using PELDEBEX.Client.Framework.DragDrop;
 
-namespace PELDEBEX .Client .Framework .DragDrop
+namespace PELDEBEX.Client.Framework.DragDrop
 {
 	public interface IDragItem
 	{

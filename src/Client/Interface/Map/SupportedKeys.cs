@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Map
+namespace PELDEBEX.Client.Framework.Map
 {
 	public static class Modules
 	{

@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .QuickBooks .Global
+namespace PELDEBEX.Client.Framework.QuickBooks.Global
 {
 	public static class SupportedKeys
 	{

@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .SMS
+namespace PELDEBEX.Client.Framework.SMS
 {
 	public enum NewSMSEventSource
 	{

@@ -1,4 +1,4 @@
-namespace PELDEBEX.Client .Framework .Background .Types
+namespace PELDEBEX.Client.Framework.Background.Types
 {
 	
 	public enum RequestType

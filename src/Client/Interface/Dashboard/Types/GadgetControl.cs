@@ -1,6 +1,6 @@
-using System .ComponentModel ;
+using System.ComponentModel;
 
-namespace PELDEBEX .Client .Framework .Dashboard .Types
+namespace PELDEBEX.Client.Framework.Dashboard.Types
 {
 	public delegate void ConfigChangedEventHandler(object sender, string config);
 	public delegate void HeightChangedEventHandler(object sender, int height);

@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Default .Types
+namespace PELDEBEX.Client.Framework.Default.Types
 {
 	
 	public enum ItemUpdatedType

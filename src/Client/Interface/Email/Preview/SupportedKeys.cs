@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Email .Preview
+namespace PELDEBEX.Client.Framework.Email.Preview
 {
 	public static class SupportedKeys
 	{

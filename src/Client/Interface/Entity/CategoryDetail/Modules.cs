@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Entity .CategoryDetail
+namespace PELDEBEX.Client.Framework.Entity.CategoryDetail
 {
 	public static class Modules
 	{

@@ -1,7 +1,7 @@
-using System .Collections .Generic ;
-using PELDEBEX .Client .Framework .Business ;
+using System.Collections.Generic;
+using PELDEBEX.Client.Framework.Business;
 
-namespace PELDEBEX .Client .Framework .Main .BusinessPanel
+namespace PELDEBEX.Client.Framework.Main.BusinessPanel
 {
 	public interface IMultiSelect
 	{

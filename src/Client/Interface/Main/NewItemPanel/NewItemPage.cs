@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Main .NewItemPanel
+namespace PELDEBEX.Client.Framework.Main.NewItemPanel
 {
 
 	public enum TabPage

@@ -1,6 +1,6 @@
 using System;
 
-namespace PELDEBEX .Client .Framework .Main .Shell
+namespace PELDEBEX.Client.Framework.Main.Shell
 {
 	[Serializable]
 	public enum NavigationType

@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Preference .Types
+namespace PELDEBEX.Client.Framework.Preference.Types
 {
 
 	public enum PreferenceType

@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .WordPressSite .Global
+namespace PELDEBEX.Client.Framework.WordPressSite.Global
 {
 	public static class SupportedKeys
 	{

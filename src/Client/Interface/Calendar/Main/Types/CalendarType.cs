@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Calendar .Main .Types
+namespace PELDEBEX.Client.Framework.Calendar.Main.Types
 {
 	
 	public enum CalendarType

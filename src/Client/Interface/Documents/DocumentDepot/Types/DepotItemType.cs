@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Documents .DocumentDepot .Types
+namespace PELDEBEX.Client.Framework.Documents.DocumentDepot.Types
 {
 	public enum DepotItemType
 	{

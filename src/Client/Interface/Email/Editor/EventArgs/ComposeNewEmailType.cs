@@ -1,6 +1,6 @@
 using System;
 
-namespace PELDEBEX .Client .Framework .Email .Editor .EventArgs
+namespace PELDEBEX.Client.Framework.Email.Editor.EventArgs
 {
 	public enum ComposeNewEmailType
 	{

@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Email .LogPanel .Types
+namespace PELDEBEX.Client.Framework.Email.LogPanel.Types
 {
 	public enum EmailDirection
 	{

@@ -1,4 +1,4 @@
-namespace PELDEBEX .Client .Framework .Main .Shell .Types
+namespace PELDEBEX.Client.Framework.Main.Shell.Types
 {
 	public enum ButtonState
 	{
