@@ -40,7 +40,7 @@ namespace PELDEBEX.Example
 	{
 		public static void Main()
 		{
-			// J1 business items from server records
+			// business items from server records
 			var contact = new ContactItem(new ContactLong
 			{
 				Contact = new Contact { Id = Guid.NewGuid(), FirstName = "Ada", LastName = "Lovelace" },
@@ -48,19 +48,19 @@ namespace PELDEBEX.Example
 				PostAddresses = new List<PostAddress> { new PostAddress { City = "London", IsDefault = true } }
 			});
 			var company = new CompanyItem(new CompanyOwner { CompanyId = Guid.NewGuid(), CompanyName = "Analytical Engines", EmailAddress = "info@engines.org" });
-			Console.WriteLine("J1  contact {0} <{1}>, {2}; company {3} <{4}>; same entity: {5}", contact.Name, contact.EmailAddress, contact.PostAddress.City,
+			Console.WriteLine("contact {0} <{1}>, {2}; company {3} <{4}>; same entity: {5}", contact.Name, contact.EmailAddress, contact.PostAddress.City,
 				company.Name, company.EmailAddress, contact.Equals(new ContactItem(contact.Id)));
 
-			// J2 user and role nodes, sorted
+			// user and role nodes, sorted
 			var role = new Role { Id = Guid.NewGuid(), Name = "Sales" };
 			var nodes = new List<UserTreeItem> { new UserTreeItem(new UserShort { Id = Guid.NewGuid(), FirstName = "Charles", LastName = "Babbage", Role = role }), new UserTreeItem(role) };
 			nodes.Sort();
-			Console.WriteLine("J2  tree: {0}; category path {1}", string.Join(", ", nodes.ConvertAll(n => n.EntityType + " " + n.Text)),
+			Console.WriteLine("tree: {0}; category path {1}", string.Join(", ", nodes.ConvertAll(n => n.EntityType + " " + n.Text)),
 				new CategoryItem(new Category { Name = "Leads", Path = "All Categories\\Europe\\Leads" }).FullPathWithoutAllCategories);
 
-			// J3 entity relations
+			// entity relations
 			var relation = new EntityRelationItem(EntityType.Account, Guid.NewGuid(), EntityType.Contact, Guid.NewGuid(), EntityRelationType.Business);
-			Console.WriteLine("J3  business relation {0} -> {1}", relation.LeftType, relation.RightType);
+			Console.WriteLine("business relation {0} -> {1}", relation.LeftType, relation.RightType);
 			try
 			{
 				new EntityRelationItem(EntityType.User, Guid.NewGuid(), EntityType.User, Guid.NewGuid(), EntityRelationType.Link);
@@ -70,36 +70,36 @@ namespace PELDEBEX.Example
 				Console.WriteLine("    refused: {0}", e.Message);
 			}
 
-			// J4 e-mail addresses
-			Console.WriteLine("J4  {0}; equal: {1}", new EmailAddressItem("Ada Lovelace", "ada@example.org"),
+			// e-mail addresses
+			Console.WriteLine("address {0}; equal: {1}", new EmailAddressItem("Ada Lovelace", "ada@example.org"),
 				new EmailAddressItem("Ada", "ada@example.org") == new EmailAddressItem("Ada", "ada@example.org"));
 
-			// J5 activity-log rows
+			// activity-log rows
 			var email = new NewEmailEventArgs(ItemDirection.Inbound, new Email { Id = Guid.NewGuid(), Subject = "Minutes: board/meeting" });
 			var calendar = new NewCalendarEventArgs(new Calendar { Id = Guid.NewGuid(), Subject = "Review" }, true);
 			var scan = new NewScanEventArgs(new Scan { Id = Guid.NewGuid(), FileName = "invoice.pdf" });
 			var depot = new DepotItem { Type = DepotItemType.File, Document = new Document { Id = Guid.NewGuid(), Name = "Contract.docx" } };
-			Console.WriteLine("J5  e-mail {0} '{1}' (removal UID matches: {2})", email.UID, email.BinaryFileFriendlyName,
+			Console.WriteLine("e-mail {0} '{1}' (removal UID matches: {2})", email.UID, email.BinaryFileFriendlyName,
 				email.UID == new RemoveEmailEventArgs { EmailItemId = email.Id }.UID);
 			Console.WriteLine("    calendar {0} '{1}'; scan {2} '{3}'; depot {4} '{5}'", calendar.UID, calendar.BinaryFileFriendlyName,
 				scan.UID, scan.BinaryFileFriendlyName, depot.UID, depot.BinaryFileFriendlyName);
 
-			// J6 background requests
+			// background requests
 			var requests = new RequestEventArgs(new List<RequestInfo> { new RequestInfo(null, RequestType.Download, ItemType.Email, email.Id, null, email) });
-			Console.WriteLine("J6  repeated request recognised: {0}", requests.Requests.Contains(new RequestInfo { Id = email.Id }));
+			Console.WriteLine("repeated request recognised: {0}", requests.Requests.Contains(new RequestInfo { Id = email.Id }));
 
-			// J7 navigation bar, J8 Skype statuses
-			Console.WriteLine("J7  {0} -> {1}, {2} -> {3}, {4} -> {5}", EntityType.Company, Utils.ConvertEntityType(EntityType.Company),
+			// navigation bar, Skype statuses
+			Console.WriteLine("navigation {0} -> {1}, {2} -> {3}, {4} -> {5}", EntityType.Company, Utils.ConvertEntityType(EntityType.Company),
 				ItemType.Invoice, Utils.ConvertEntityType(ItemType.Invoice), ItemType.Email, Utils.ConvertEntityType(ItemType.Email));
-			Console.WriteLine("J8  {0} -> {1}, {2} -> {3}", TUserStatus.cusAway, SkypeConvert.GetSkypeUserStatus(TUserStatus.cusAway),
+			Console.WriteLine("Skype {0} -> {1}, {2} -> {3}", TUserStatus.cusAway, SkypeConvert.GetSkypeUserStatus(TUserStatus.cusAway),
 				SkypeUserStatus.Online, SkypeConvert.GetSkypeUserStatus(SkypeUserStatus.Online));
 
-			// J9 selection payloads
+			// selection payloads
 			var loading = new MultiEntityArgs(new List<IEntityItem> { contact }).ToLoadingEventArgs();
-			Console.WriteLine("J9  loading {0} {1}", loading.SelectedEntity.EntityType, loading.SelectedEntity.Id);
+			Console.WriteLine("loading {0} {1}", loading.SelectedEntity.EntityType, loading.SelectedEntity.Id);
 
-			// J10 bulk SMS
-			Console.WriteLine("J10 bulk SMS to {0} entities", new NewBulkSMSEventArgs(new List<IEntityItem> { contact, company }).EntityItems.Count);
+			// bulk SMS
+			Console.WriteLine("bulk SMS to {0} entities", new NewBulkSMSEventArgs(new List<IEntityItem> { contact, company }).EntityItems.Count);
 			try
 			{
 				new NewBulkSMSEventArgs(new List<IEntityItem>());
@@ -109,25 +109,25 @@ namespace PELDEBEX.Example
 				Console.WriteLine("    empty list refused: {0}", e.ParamName);
 			}
 
-			// J11 create requests
+			// create requests
 			var opportunityId = Guid.NewGuid();
 			var task = new CreateTaskEventArgs("Follow up", new OpportunityItem { Id = opportunityId }.Entity, opportunityId);
-			Console.WriteLine("J11 task '{0}' from opportunity {1}", task.Title, task.OpportunityId);
+			Console.WriteLine("task '{0}' from opportunity {1}", task.Title, task.OpportunityId);
 
-			// J12 entity chooser, J13 date browser, J14 e-mail import progress
-			Console.WriteLine("J12 load {0}", string.Join(", ", new LoadOptionsArgs(true, false, true, false, false).LoadTypes));
-			Console.WriteLine("J13 {0}", string.Join(", ", new DateLoadEventArgs(true).DateRangeTypes));
+			// entity chooser, date browser, e-mail import progress
+			Console.WriteLine("load {0}", string.Join(", ", new LoadOptionsArgs(true, false, true, false, false).LoadTypes));
+			Console.WriteLine("date ranges {0}", string.Join(", ", new DateLoadEventArgs(true).DateRangeTypes));
 			var progress = new ImportEmailProgressEventArgs(new EmailImportProgressRecord { Successful = 8, Failed = 1, Total = 12 });
-			Console.WriteLine("J14 import {0}/{1}", progress.CurProgressValue, progress.MaxProgressValue);
+			Console.WriteLine("import {0}/{1}", progress.CurProgressValue, progress.MaxProgressValue);
 
-			// J15 drag and drop
+			// drag and drop
 			var drag = new EntityDragItem(EntityType.Contact, new List<IEntityItem> { contact }, company, DragDropAction.Move);
 			var target = new TreeViewParam(new Crownwood.DotNetMagic.Controls.Node[] { nodes[0], nodes[1] });
-			Console.WriteLine("J15 dragged {0} from {1}; dropped on '{2}' ({3} targets)", drag.ItemIds[0], drag.SrcEntity.EntityType, target.DestItem.Text, target.Count);
+			Console.WriteLine("dragged {0} from {1}; dropped on '{2}' ({3} targets)", drag.ItemIds[0], drag.SrcEntity.EntityType, target.DestItem.Text, target.Count);
 
-			// J16 item requests and server notices
+			// item requests and server notices
 			var notice = new SynchronizeCompanyArgs(new CompanyClientRecord { CompanyOwner = new CompanyOwner { CompanyName = "Engines" } }, Guid.NewGuid());
-			Console.WriteLine("J16 remove {0} {1}; notice for {2}", new RemoveCalendarArgs(calendar.Id).Item.ItemType, calendar.Id, notice.CompanyOwner.CompanyName);
+			Console.WriteLine("remove {0} {1}; notice for {2}", new RemoveCalendarArgs(calendar.Id).Item.ItemType, calendar.Id, notice.CompanyOwner.CompanyName);
 		}
 	}
 }
