@@ -75,7 +75,6 @@ namespace PELDEBEX.Client.Framework.Business
             ParentId = category.ParentId;
             OwnerId = category.OwnerId;
             Text = category.Name;
-            Path = category.Path;
         }
 
         public int CompareTo(object obj)

@@ -145,7 +145,6 @@ namespace PELDEBEX.Client.Framework.Business
             IfDisabled = customer.IsDisabled;
             OwnerId = customer.OwnerId;
             CompanySystemId = Guid.Empty;
-            IfDisabled = customer.IsDisabled;
 
             if (companyLong.IMAccount !=null)
             {
@@ -166,7 +165,6 @@ namespace PELDEBEX.Client.Framework.Business
             {
                 PostAddress = companyLong.PostAddresses?.SingleOrDefault(e => e.IsDefault);
             }
-            OwnerId = customer.OwnerId;
             IsPurchased = customer.IsPurchased;
             Priority = customer.Priority;
             LastActivityTime = customer.LastActivityTime;
